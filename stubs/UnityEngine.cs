@@ -2,10 +2,6 @@
 using System;
 using System.Collections.Generic;
 
-namespace Boo.Lang.Builtins { }
-namespace Boo.Lang.Runtime { }
-namespace UnityScript.Lang { }
-
 namespace UnityEngine {
     public class MonoBehaviour { }
 
